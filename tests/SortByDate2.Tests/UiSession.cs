@@ -1,0 +1,130 @@
+using SortByDate2.Controls;
+using SortByDate2.Properties;
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SortByDate2.Tests
+{
+    /// <summary>
+    /// Runs a test on its own STA thread with the main window shown over a fresh copy of the test
+    /// photos, and answers each modal dialog that the program opens, as a user would.
+    /// </summary>
+    class UiSession
+    {
+        public Form1 Main { get; private set; }
+        public string Photos { get; private set; }
+        public List<string> DialogCaptions { get; } = new List<string>();
+        /// <summary>What the next modal dialog is answered with; it may fill the dialog first.</summary>
+        public Func<Form, DialogResult> Answer { get; set; } = f => DialogResult.OK;
+
+        public static void Run(Action<UiSession> test)
+        {
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                var session = new UiSession();
+                var answered = new HashSet<Form>();
+                var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && answered.Add(f)).ToList()) {
+                        session.DialogCaptions.Add(f.Text);
+                        f.DialogResult = session.Answer(f);
+                    }
+                };
+                try {
+                    Settings.Default.Reset();
+                    session.Photos = Path.Combine(Path.GetTempPath(), "sortbydate2-" + Guid.NewGuid());
+                    foreach (var file in Directory.GetFiles("Photos", "*", SearchOption.AllDirectories)) {
+                        Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(session.Photos, file)));
+                        File.Copy(file, Path.Combine(session.Photos, file));
+                    }
+                    session.Photos = Path.Combine(session.Photos, "Photos");
+                    timer.Start();
+                    session.Main = new Form1();
+                    session.Main.Show();
+                    test(session);
+                }
+                catch (Exception ex) {
+                    error = ex is TargetInvocationException ? ex.InnerException : ex;
+                }
+                finally {
+                    timer.Dispose();
+                    foreach (var f in Application.OpenForms.Cast<Form>().ToList()) {
+                        f.Dispose();
+                    }
+                    Directory.Delete(Path.GetDirectoryName(session.Photos), true);
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null) {
+                ExceptionDispatchInfo.Capture(error).Throw();
+            }
+        }
+
+        public string Dir(string name)
+        {
+            return Path.Combine(Photos, name);
+        }
+
+        /// <summary>Adds a folder through the menu, with the folder dialog answered OK.</summary>
+        public void AddFolder(string name)
+        {
+            Main.Field<FolderBrowserDialog>("addFolderBrowserDialog").SelectedPath = Dir(name);
+            Main.Call("dodajToolStripMenuItem_Click");
+        }
+
+        public FolderControl Column(string name)
+        {
+            return Main.Field<Dictionary<string, FolderControl>>("_folderControls")[Dir(name)];
+        }
+
+        public DataGridView Grid
+        {
+            get { return Main.Field<DataGridView>("previewDataGridView"); }
+        }
+
+        /// <summary>The grid's old file names, in its order.</summary>
+        public string[] GridFiles
+        {
+            get { return Grid.Rows.Cast<DataGridViewRow>().Select(r => Path.GetFileName(r.Cells[0].Value.ToString())).ToArray(); }
+        }
+
+        public static void WaitFor(Func<bool> condition)
+        {
+            var clock = Stopwatch.StartNew();
+            while (!condition()) {
+                if (clock.Elapsed > TimeSpan.FromSeconds(30)) {
+                    throw new TimeoutException();
+                }
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+    }
+
+    static class Private
+    {
+        public static T Field<T>(this object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        /// <summary>Calls an event handler of the form or control, as its control would.</summary>
+        public static void Call(this object o, string handler)
+        {
+            o.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty });
+        }
+    }
+}
