@@ -32,11 +32,13 @@ namespace SortByDate2.Tests
             var thread = new Thread(() =>
             {
                 var session = new UiSession();
-                var answered = new HashSet<Form>();
                 var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                var answered = new HashSet<Form>();
                 timer.Tick += (s, e) =>
                 {
-                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && answered.Add(f)).ToList()) {
+                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && answered.Add(f)).ToList()) {
+                        // Mono shows a common dialog's form again at its next ShowDialog.
+                        f.FormClosed += (o, a) => answered.Remove(f);
                         session.DialogCaptions.Add(f.Text);
                         f.DialogResult = session.Answer(f);
                     }
