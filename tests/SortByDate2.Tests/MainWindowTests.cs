@@ -104,5 +104,71 @@ namespace SortByDate2.Tests
                 Select(s.Column("cam1"), "p2.jpg");
             });
         }
+    
+        [Fact]
+        public void ConvertCopiesThePhotosUnderTheirNewNamesAfterItsChecks()
+        {
+            UiSession.Run(s =>
+            {
+                s.Main.Call("ConvertButton_Click");
+                Assert.Equal("Brak plików", s.DialogCaptions.Last());
+
+                s.AddFolder("cam1");
+                s.AddFolder("cam2");
+                s.Main.Call("ConvertButton_Click");
+                Assert.Equal("Błędy w trakcie sprawdzenia przed konwersją", s.DialogCaptions.Last());
+
+                string output = Directory.CreateDirectory(s.Dir("out")).FullName;
+                s.Main.Field<FolderBrowserDialog>("outputFolderBrowserDialog").SelectedPath = output;
+                s.Main.Call("outputDirTextBox_Click");
+                Assert.Equal(output, s.Main.Field<TextBox>("outputDirTextBox").Text);
+
+                // The offer to open the output folder at the end is declined.
+                s.Answer = f => DialogResult.Cancel;
+                s.Main.Call("ConvertButton_Click");
+                UiSession.WaitFor(() => s.DialogCaptions.Last() == "Konwersja zakończona");
+
+                Assert.Equal(100, s.Main.Field<ProgressBar>("progressBar1").Value);
+                var sources = s.Grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()).ToList();
+                for (int i = 0; i < sources.Count; i++) {
+                    Assert.Equal(File.ReadAllBytes(sources[i]), File.ReadAllBytes(Path.Combine(output, "zdjecie_000" + (i + 1) + ".jpg")));
+                }
+                var log = File.ReadAllLines(Path.Combine(output, "photo-output-rename-data.csv"));
+                Assert.Equal(5, log.Length);
+                Assert.StartsWith(sources[0] + ";" + output, log[1]);
+
+                s.Main.Call("ConvertButton_Click");
+                Assert.Equal("Błędy w trakcie sprawdzenia przed konwersją", s.DialogCaptions.Last());
+                Assert.Equal(5, Directory.GetFiles(output).Length);
+            });
+        }
+
+        [Fact]
+        public void SettingsGiveTheNewNamesOnOkOnly()
+        {
+            UiSession.Run(s =>
+            {
+                s.AddFolder("cam1");
+                Func<Form, DialogResult> fill = f =>
+                {
+                    f.Field<TextBox>("prefixTextBox").Text = "foto_";
+                    f.Field<NumericUpDown>("digitCountNumericUpDown").Value = 2;
+                    return DialogResult.Cancel;
+                };
+
+                s.Answer = fill;
+                s.Main.Call("settingsButton_Click");
+                Assert.Equal("zdjecie_0001.jpg", s.Grid.Rows[0].Cells[1].Value);
+
+                s.Answer = f =>
+                {
+                    fill(f);
+                    f.Call("okButton_Click");
+                    return DialogResult.OK;
+                };
+                s.Main.Call("ustawieniaToolStripMenuItem_Click");
+                Assert.Equal("foto_01.jpg", s.Grid.Rows[0].Cells[1].Value);
+            });
+        }
     }
 }

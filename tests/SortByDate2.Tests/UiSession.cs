@@ -1,6 +1,7 @@
 using SortByDate2.Controls;
 using SortByDate2.Properties;
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
@@ -26,10 +27,30 @@ namespace SortByDate2.Tests
         /// <summary>What the next modal dialog is answered with; it may fill the dialog first.</summary>
         public Func<Form, DialogResult> Answer { get; set; } = f => DialogResult.OK;
 
+        // One UI thread for the whole run, as in the program: under Mono the background worker's
+        // reports did not reach the message loop of a second UI thread.
+        private static readonly BlockingCollection<Action> Sessions = StartUiThread();
+
+        private static BlockingCollection<Action> StartUiThread()
+        {
+            var sessions = new BlockingCollection<Action>();
+            var thread = new Thread(() =>
+            {
+                foreach (var session in sessions.GetConsumingEnumerable()) {
+                    session();
+                }
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            return sessions;
+        }
+
         public static void Run(Action<UiSession> test)
         {
             Exception error = null;
-            var thread = new Thread(() =>
+            var done = new ManualResetEventSlim();
+            Sessions.Add(() =>
             {
                 var session = new UiSession();
                 var timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -53,11 +74,18 @@ namespace SortByDate2.Tests
                     session.Photos = Path.Combine(session.Photos, "Photos");
                     timer.Start();
                     session.Main = new Form1();
-                    session.Main.Show();
-                    test(session);
-                }
-                catch (Exception ex) {
-                    error = ex is TargetInvocationException ? ex.InnerException : ex;
+                    // The test runs in the shown window, inside the message loop that Program.Main starts.
+                    session.Main.Shown += (s, e) =>
+                    {
+                        try {
+                            test(session);
+                        }
+                        catch (Exception ex) {
+                            error = ex is TargetInvocationException ? ex.InnerException : ex;
+                        }
+                        session.Main.Close();
+                    };
+                    Application.Run(session.Main);
                 }
                 finally {
                     timer.Dispose();
@@ -65,11 +93,10 @@ namespace SortByDate2.Tests
                         f.Dispose();
                     }
                     Directory.Delete(Path.GetDirectoryName(session.Photos), true);
+                    done.Set();
                 }
             });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
+            done.Wait();
             if (error != null) {
                 ExceptionDispatchInfo.Capture(error).Throw();
             }
