@@ -16,15 +16,15 @@ using System.Windows.Forms;
 namespace SortByDate2.Tests
 {
     /// <summary>
-    /// Runs a test on its own STA thread with the main window shown over a fresh copy of the test
-    /// photos, and answers each modal dialog that the program opens, as a user would.
+    /// Runs a test in the shown main window, over a fresh copy of the test photos, and answers each
+    /// modal dialog that the program opens, as a user would.
     /// </summary>
     class UiSession
     {
         public Form1 Main { get; private set; }
         public string Photos { get; private set; }
         public List<string> DialogCaptions { get; } = new List<string>();
-        /// <summary>What the next modal dialog is answered with; it may fill the dialog first.</summary>
+        /// <summary>What each modal dialog is answered with; it may fill the dialog first.</summary>
         public Func<Form, DialogResult> Answer { get; set; } = f => DialogResult.OK;
 
         // One UI thread for the whole run, as in the program: under Mono the background worker's
@@ -86,6 +86,9 @@ namespace SortByDate2.Tests
                         session.Main.Close();
                     };
                     Application.Run(session.Main);
+                }
+                catch (Exception ex) {
+                    error = ex;
                 }
                 finally {
                     timer.Dispose();
