@@ -51,7 +51,7 @@ namespace SortByDate2.Forms
             this.filterByTimeActionRelocateComboBox = new System.Windows.Forms.ComboBox();
             this.filterByTimePreviewButton = new System.Windows.Forms.Button();
             this.panel6 = new System.Windows.Forms.Panel();
-            this.button1 = new System.Windows.Forms.Button();
+            this.filterByTimeStartButton = new System.Windows.Forms.Button();
             this.filterByDatefolderBrowserDialog = new System.Windows.Forms.FolderBrowserDialog();
             this.targetFolderBrowserDialog = new System.Windows.Forms.FolderBrowserDialog();
             this.panel3.SuspendLayout();
@@ -256,7 +256,7 @@ namespace SortByDate2.Forms
             // 
             // panel6
             // 
-            this.panel6.Controls.Add(this.button1);
+            this.panel6.Controls.Add(this.filterByTimeStartButton);
             this.panel6.Controls.Add(this.filterByTimePreviewButton);
             this.panel6.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel6.Location = new System.Drawing.Point(8, 259);
@@ -264,15 +264,15 @@ namespace SortByDate2.Forms
             this.panel6.Size = new System.Drawing.Size(268, 29);
             this.panel6.TabIndex = 9;
             // 
-            // button1
+            // filterByTimeStartButton
             // 
-            this.button1.Location = new System.Drawing.Point(113, 6);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(66, 23);
-            this.button1.TabIndex = 9;
-            this.button1.Text = "Start";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.filterByTimeStartButton.Location = new System.Drawing.Point(113, 6);
+            this.filterByTimeStartButton.Name = "filterByTimeStartButton";
+            this.filterByTimeStartButton.Size = new System.Drawing.Size(66, 23);
+            this.filterByTimeStartButton.TabIndex = 9;
+            this.filterByTimeStartButton.Text = "Start";
+            this.filterByTimeStartButton.UseVisualStyleBackColor = true;
+            this.filterByTimeStartButton.Click += new System.EventHandler(this.filterByTimeStartButton_Click);
             // 
             // FilterByTimeForm
             // 
@@ -322,7 +322,7 @@ namespace SortByDate2.Forms
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Button filterByTimePreviewButton;
         private System.Windows.Forms.Panel panel6;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button filterByTimeStartButton;
         private System.Windows.Forms.FolderBrowserDialog filterByDatefolderBrowserDialog;
         private System.Windows.Forms.Panel panel7;
         private System.Windows.Forms.TextBox filterByTimeTargetDirTextBox;

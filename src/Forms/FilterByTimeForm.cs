@@ -134,7 +134,7 @@ namespace SortByDate2.Forms
         /// <summary>
         /// Actions run in order and stop at the first failure; earlier changes are not undone.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void filterByTimeStartButton_Click(object sender, EventArgs e)
         {
             try
             {

@@ -36,19 +36,19 @@ namespace SortByDate2.Tests
                 Assert.DoesNotContain("p1.jpg", preview);
                 Assert.Empty(Directory.GetFiles(target));
 
-                form.Call("button1_Click");
+                form.Call("filterByTimeStartButton_Click");
                 Assert.Equal("Proces zakończony sukcesem", s.DialogCaptions.Last());
                 Assert.Equal(new[] { "12-00-00_p2.jpg" }, Directory.GetFiles(target).Select(Path.GetFileName));
                 Assert.Equal(2, Directory.GetFiles(s.Dir("cam1")).Length);
 
                 // Move, names kept.
                 SetRange(form, 9, 11, 2, 0);
-                form.Call("button1_Click");
+                form.Call("filterByTimeStartButton_Click");
                 Assert.Equal(new[] { "p2.jpg" }, Directory.GetFiles(s.Dir("cam1")).Select(Path.GetFileName));
                 Assert.True(File.Exists(Path.Combine(target, "p1.jpg")));
 
                 form.Field<TextBox>("filterByTimeDirTextBox").Text = s.Dir("missing");
-                form.Call("button1_Click");
+                form.Call("filterByTimeStartButton_Click");
                 Assert.Equal("Błąd w trakcie przetwarzania", s.DialogCaptions.Last());
                 Assert.Equal(2, Directory.GetFiles(target).Length);
             });
