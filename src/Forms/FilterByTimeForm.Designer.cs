@@ -52,7 +52,7 @@ namespace SortByDate2.Forms
             this.filterByTimePreviewButton = new System.Windows.Forms.Button();
             this.panel6 = new System.Windows.Forms.Panel();
             this.filterByTimeStartButton = new System.Windows.Forms.Button();
-            this.filterByDatefolderBrowserDialog = new System.Windows.Forms.FolderBrowserDialog();
+            this.sourceFolderBrowserDialog = new System.Windows.Forms.FolderBrowserDialog();
             this.targetFolderBrowserDialog = new System.Windows.Forms.FolderBrowserDialog();
             this.panel3.SuspendLayout();
             this.panel4.SuspendLayout();
@@ -323,7 +323,7 @@ namespace SortByDate2.Forms
         private System.Windows.Forms.Button filterByTimePreviewButton;
         private System.Windows.Forms.Panel panel6;
         private System.Windows.Forms.Button filterByTimeStartButton;
-        private System.Windows.Forms.FolderBrowserDialog filterByDatefolderBrowserDialog;
+        private System.Windows.Forms.FolderBrowserDialog sourceFolderBrowserDialog;
         private System.Windows.Forms.Panel panel7;
         private System.Windows.Forms.TextBox filterByTimeTargetDirTextBox;
         private System.Windows.Forms.FolderBrowserDialog targetFolderBrowserDialog;

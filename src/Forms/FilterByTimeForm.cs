@@ -42,9 +42,9 @@ namespace SortByDate2.Forms
 
         private void filterByTimeDirTextBox_Click(object sender, EventArgs e)
         {
-            if (filterByDatefolderBrowserDialog.ShowDialog() == DialogResult.OK)
+            if (sourceFolderBrowserDialog.ShowDialog() == DialogResult.OK)
             {
-                filterByTimeDirTextBox.Text = filterByDatefolderBrowserDialog.SelectedPath;
+                filterByTimeDirTextBox.Text = sourceFolderBrowserDialog.SelectedPath;
             }
         }
 
