@@ -262,9 +262,9 @@ namespace SortByDate2.Forms
         /// Throws instead of showing a message, so any validation error ends the whole operation in
         /// the caller's catch.
         /// </summary>
-        private void ValidationError(string v)
+        private void ValidationError(string message)
         {
-            throw new Exception(v);
+            throw new Exception(message);
         }
 
         private void filterByTimeTargetDirTextBox_Click(object sender, EventArgs e)
