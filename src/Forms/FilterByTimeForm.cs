@@ -254,7 +254,6 @@ namespace SortByDate2.Forms
 
         private bool FileComplies(ImageInfo file, TimeType type)
         {
-            var date = file.GetDateByType(type);
             return true;
         }
 
