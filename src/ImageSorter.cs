@@ -16,16 +16,12 @@ namespace SortByDate2
         public static List<ConversionItem> PrepareConversionList(IEnumerable<RenameData> data)
         {
             var FutureList = new List<ConversionItem>();
-            DateTime? MinDate = null;
             foreach (var item in data)
             {
                 var correction = item.Correction;
                 var timeType = item.TimeTypeForCorrection;
                 foreach (var image in item.Images)
                 {
-                    // MinDate only records the first image's date and is never read afterwards.
-                    if (!MinDate.HasValue)
-                        MinDate = image.GetDateByType(timeType);
                     FutureList.Add(new ConversionItem()
                     {
                         OldName = image.Path,
