@@ -91,11 +91,11 @@ namespace SortByDate2
                 using (ExifReader er = new ExifReader(file))
                 {
 
-                    DateTime _dt;
+                    DateTime dateTaken;
                     // DateTaken stays unset when the tag is missing or unreadable.
-                    if (er.GetTagValue<DateTime>(ExifTags.DateTimeDigitized, out _dt))
+                    if (er.GetTagValue<DateTime>(ExifTags.DateTimeDigitized, out dateTaken))
                     {
-                        ii.DateTaken = _dt;
+                        ii.DateTaken = dateTaken;
                     }
                 }
             }
