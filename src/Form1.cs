@@ -122,7 +122,7 @@ namespace SortByDate2
         {
             // Nothing is reported until the auto-correction panel has been opened at least once.
             if (_autoTimeControl != null) {
-                List<Tuple<string, TimeType>> newType = new List<Tuple<string, TimeType>>();
+                List<Tuple<string, TimeType>> selectedPhotos = new List<Tuple<string, TimeType>>();
 
                 foreach (var fc in _folderControls.Values) {
                     string path = fc.SelectedFile;
@@ -130,11 +130,11 @@ namespace SortByDate2
                     // Folders with no selected photo are skipped, so the list may be shorter than
                     // the folder count.
                     if (path != null) {
-                        newType.Add(new Tuple<string, TimeType>(path, fc.DateType));
+                        selectedPhotos.Add(new Tuple<string, TimeType>(path, fc.DateType));
                     }
                 }
 
-                _autoTimeControl.SelectedPhotosChanged(newType);
+                _autoTimeControl.SelectedPhotosChanged(selectedPhotos);
             }
         }
 
