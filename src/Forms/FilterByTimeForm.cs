@@ -89,17 +89,16 @@ namespace SortByDate2.Forms
                 var file = new FileInfo(image.Path);
                 //ustalanie ścieżki docelowej
                 var targetPath = shouldRelocate ? targetDir : file.DirectoryName;
-                // A plain backslash is appended, so a target directory already ending in one gets
-                // a doubled separator.
-                targetPath += "\\";
+                var targetName = file.Name;
                 //przemianowanie
                 if (shouldRename)
                 {
                     // Example: a photo at 14:05:09 named a.jpg becomes 14-05-09_a.jpg; it uses the
                     // filter's date kind.
-                    targetPath += image.GetDateByType(globalDateType.Value).ToString("HH-mm-ss_");
+                    targetName = image.GetDateByType(globalDateType.Value).ToString("HH-mm-ss_") + targetName;
                 }
-                targetPath += file.Name;
+                // Joined as the folder scan joins paths, so a file left in place keeps the same path.
+                targetPath = Path.Combine(targetPath, targetName);
 
                 //czy plik już istnieje i czy chcemy go nadpisać
                 if (shouldOverwrite == null && File.Exists(targetPath))
@@ -112,6 +111,12 @@ namespace SortByDate2.Forms
                         throw new Exception("Proces przerwany!");
                     }
                     shouldOverwrite = dialogResult == DialogResult.Yes;
+                }
+
+                // An existing target that is not to be overwritten is kept, and its file skipped.
+                if (shouldOverwrite == false && File.Exists(targetPath))
+                {
+                    continue;
                 }
 
                 // A target equal to its source produces no action, so re-running with no rename

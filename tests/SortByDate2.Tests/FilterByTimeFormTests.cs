@@ -32,7 +32,7 @@ namespace SortByDate2.Tests
                 SetRange(form, 11, 13, 1, 1);
                 form.Call("filterByTimePreviewButton_Click");
                 string preview = Application.OpenForms.OfType<ScrollableMessageBox>().Single().Field<TextBox>("messageTextBox").Text;
-                Assert.Contains("p2.jpg => " + target + "\\12-00-00_p2.jpg", preview);
+                Assert.Contains("p2.jpg => " + Path.Combine(target, "12-00-00_p2.jpg"), preview);
                 Assert.DoesNotContain("p1.jpg", preview);
                 Assert.Empty(Directory.GetFiles(target));
 
@@ -47,10 +47,27 @@ namespace SortByDate2.Tests
                 Assert.Equal(new[] { "p2.jpg" }, Directory.GetFiles(s.Dir("cam1")).Select(Path.GetFileName));
                 Assert.True(File.Exists(Path.Combine(target, "p1.jpg")));
 
+                // In place with no rename, the overwrite question answered Yes leaves the files be.
+                s.Answer = f => DialogResult.Yes;
+                SetRange(form, 0, 23, 0, 0);
+                form.Call("filterByTimeStartButton_Click");
+                Assert.Equal(new[] { "p2.jpg" }, Directory.GetFiles(s.Dir("cam1")).Select(Path.GetFileName));
+
+                // A target already there, with overwrite declined, is skipped and the rest copied.
+                s.Answer = f => DialogResult.No;
+                File.WriteAllText(Path.Combine(target, "p2.jpg"), "kept");
+                File.Move(Path.Combine(target, "p1.jpg"), Path.Combine(s.Dir("cam1"), "p1.jpg"));
+                SetRange(form, 9, 13, 1, 0);
+                form.Call("filterByTimeStartButton_Click");
+                Assert.Equal("Proces zakończony sukcesem", s.DialogCaptions.Last());
+                Assert.Equal("kept", File.ReadAllText(Path.Combine(target, "p2.jpg")));
+                Assert.True(File.Exists(Path.Combine(target, "p1.jpg")));
+
+                s.Answer = f => DialogResult.OK;
                 form.Field<TextBox>("filterByTimeDirTextBox").Text = s.Dir("missing");
                 form.Call("filterByTimeStartButton_Click");
                 Assert.Equal("Błąd w trakcie przetwarzania", s.DialogCaptions.Last());
-                Assert.Equal(2, Directory.GetFiles(target).Length);
+                Assert.Equal(3, Directory.GetFiles(target).Length);
             });
         }
     }
