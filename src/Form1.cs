@@ -420,6 +420,12 @@ namespace SortByDate2
 
         private void renameBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null) {
+                MessageBox.Show("Wystąpiły błędy w trakcie kopiowania zdjęć. Błąd:\r\n" + e.Error.Message, "Błąd w trakcie konwersji", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                UnlockControls();
+                return;
+            }
+
             var dr = MessageBox.Show("Kopiowanie zakończone - czy otworzyć folder do którego zostały zapisane zdjęcia?", "Konwersja zakończona", MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
 
             if (dr == DialogResult.OK) {

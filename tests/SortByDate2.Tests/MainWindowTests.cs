@@ -140,6 +140,15 @@ namespace SortByDate2.Tests
                 s.Main.Call("ConvertButton_Click");
                 Assert.Equal("Błędy w trakcie sprawdzenia przed konwersją", s.DialogCaptions.Last());
                 Assert.Equal(5, Directory.GetFiles(output).Length);
+
+                // A copy that fails, here on a file held open by another program, is reported and
+                // the controls come back.
+                s.Main.Field<TextBox>("outputDirTextBox").Text = Directory.CreateDirectory(s.Dir("out2")).FullName;
+                using (new FileStream(sources[1], FileMode.Open, FileAccess.Read, FileShare.None)) {
+                    s.Main.Call("ConvertButton_Click");
+                    UiSession.WaitFor(() => s.Main.Field<Button>("ConvertButton").Enabled);
+                }
+                Assert.Equal("Błąd w trakcie konwersji", s.DialogCaptions.Last());
             });
         }
 
