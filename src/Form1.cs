@@ -97,8 +97,11 @@ namespace SortByDate2
 
             if (fc != null) {
                 _folderControls.Remove(fc.Path);
+                var separator = splitContainer1.Panel1.Controls["separator_" + fc.Path];
                 splitContainer1.Panel1.Controls.RemoveByKey(fc.Path);
                 splitContainer1.Panel1.Controls.RemoveByKey("separator_" + fc.Path);
+                fc.Dispose();
+                separator.Dispose();
 
                 TabCountChanged();
             }
@@ -450,8 +453,9 @@ namespace SortByDate2
 
         private void ShowSettingsForm()
         {
-            var frm = new SettingsForm();
-            frm.ShowDialog();
+            using (var frm = new SettingsForm()) {
+                frm.ShowDialog();
+            }
 
             // Prefix and digit count may have changed in the dialog, so the generated names are
             // rebuilt.
